@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Backups.Tests {
+	[Collection("site")]
+	public class PageTests {
+		private readonly Site site;
+
+		public PageTests(Site site) {
+			this.site = site;
+		}
+
+		private static (string, string, bool)[] Weekly(int count) {
+			return Enumerable.Range(1, count).Select(day => (new DateTime(2026, 10, 1, day % 10, 15, 0).AddDays(day).ToString("yyyy-MM-dd HH:mm:ss"), day % 2 == 0 ? $"Weekly database backup {day}" : $"Nightly web backup {day}", true)).ToArray();
+		}
+
+		[Fact]
+		public void J1_SecurityAdministratorOpensThePage() {
+			site.Backups(Weekly(3));
+			site.Sql("UPDATE SystemSettings SET CustomCSS = '.title { color: #123456; }'; INSERT INTO GridSettings VALUES ('j1', 'Backups', '', 2);");
+			Page page = Page.Open(site.SignIn("j1"));
+
+			Assert.Equal(HttpStatusCode.OK, page.Response.StatusCode);
+			Assert.Contains("&nbsp;Backups and Upgrades</div>", page.Html);
+			Assert.Contains("Below is a history of all web and database backups for Passwordstate.", page.Html);
+			string head = page.Html.Substring(0, page.Html.IndexOf("</head>"));
+			Assert.Contains("<style type=\"text/css\">.title { color: #123456; }</style>", head);
+			foreach (string link in new[] { "Settings", "Send Outage Notification", "Backup Now", "Upgrade Now", "Verbose Logging" }) {
+				Assert.Matches("<a id=\"\\w+\" class=\"stLink\"[^>]*>" + link + "</a>", page.Html);
+			}
+			Assert.Contains("<option value=\"Grid Layout Actions...\" selected=\"selected\"", page.Html);
+			Assert.Equal(2, page.Rows.Count);
+			Assert.Contains("Page 1 of 2, items 1 to 2 of 3", page.Pager);
+		}
+
+		[Fact]
+		public void J2_EveryoneElseIsKeptOut() {
+			HttpResponseMessage response = site.SignIn("j2", securityAdmin: false).GetAsync(Site.PagePath).Result;
+			Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+			Assert.Equal("/error/nonsecurityadmin.aspx", response.Headers.Location.OriginalString);
+
+			response = site.NewSession().GetAsync(Site.PagePath).Result;
+			Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
+			Assert.DoesNotContain("Backups and Upgrades", response.Content.ReadAsStringAsync().Result);
+		}
+
+		[Fact]
+		public void J3_BackupHistoryNewestFirstInTheUsersCulture() {
+			site.Backups(("2026-12-01 10:00:00", "Web <b>backup</b> done", true), ("2026-12-02 23:30:05", "Database backup failed", false));
+
+			Page german = Page.Open(site.SignIn("j3de", culture: "de-DE"));
+			Assert.Equal(new[] { "02.12.2026 23:30:05", "Database backup failed", "/images/no.png" }, german.Rows[0]);
+			Assert.Equal(new[] { "01.12.2026 10:00:00", "Web &lt;b&gt;backup&lt;/b&gt; done", "/images/yes.png" }, german.Rows[1]);
+
+			// a user without a culture gets the system's
+			site.Sql("UPDATE SystemSettings SET CultureInfo = 'en-US'");
+			Assert.Equal("12/2/2026 11:30:05 PM", Page.Open(site.SignIn("j3none")).Rows[0][0]);
+		}
+
+		[Fact]
+		public void J3_UnknownCultureLeavesTheGridEmptyAndLogsTheError() {
+			site.Backups(("2026-12-01 10:00:00", "Web backup done", true));
+			Page page = Page.Open(site.SignIn("j3bad", culture: "xx-Nowhere"));
+
+			Assert.Equal(HttpStatusCode.OK, page.Response.StatusCode);
+			Assert.Empty(page.Rows);
+			Assert.Contains("No records to display.", page.Html);
+			Assert.Matches("^General Error\\|Error Code = .*xx-Nowhere.*, StackTrace = .*\\|Error$", site.Sql("SELECT DebugType, replace(Details, char(10), ' '), Level FROM DebugInfo WHERE UserID = 'j3bad'").Trim());
+		}
+
+		[Fact]
+		public void J4_SortPageAndFilterTheGrid() {
+			site.Backups(Weekly(40).Append(("2026-09-01 09:00:00", "Copied to O'Brien's [share] 100%", true)).ToArray());
+			Page page = Page.Open(site.SignIn("j4"));
+			Assert.Equal(15, page.Rows.Count);
+			Assert.Contains("Page 1 of 3, items 1 to 15 of 41", page.Pager);
+
+			page = page.PostBack("RadGrid1", "Sort$BackupDate");
+			Assert.Equal("Copied to O&#39;Brien&#39;s [share] 100%", page.Rows[0][1]);
+			page = page.PostBack("RadGrid1", "Sort$BackupDate");
+			Assert.Equal("Weekly database backup 40", page.Rows[0][1]);
+
+			// Contains, not case-sensitive, then paging within the filtered rows
+			page = page.PostBack("RadGrid1", "Filter$BackupDetail", ("RadGrid1$Filter$BackupDetail", "WeEkLy"));
+			Assert.Contains("Page 1 of 2, items 1 to 15 of 20", page.Pager);
+			page = page.PostBack("RadGrid1", "Page$2");
+			Assert.Equal(new[] { "Weekly database backup 10", "Weekly database backup 8", "Weekly database backup 6", "Weekly database backup 4", "Weekly database backup 2" }, page.Rows.Select(row => row[1]));
+
+			// the filter menu keeps the 11 functions of RadGrid1_Init; the Successful column has no filter
+			string[] functions = Regex.Matches(page.Html, "<select name=\"RadGrid1\\$Filter\\$BackupDetail\\$Function\".*?</select>").Single().Value.Split("<option").Skip(1).Select(option => Regex.Match(option, ">(\\w+)<").Groups[1].Value).ToArray();
+			Assert.Equal(new[] { "NoFilter", "Contains", "DoesNotContain", "StartsWith", "EndsWith", "EqualTo", "NotEqualTo", "GreaterThan", "LessThan", "GreaterThanOrEqualTo", "LessThanOrEqualTo" }, functions);
+			Assert.DoesNotContain("RadGrid1$Filter$BackupStatus", page.Html);
+
+			// quotes, brackets and wildcards typed into a filter are data
+			page = page.PostBack("RadGrid1", "Filter$BackupDetail", ("RadGrid1$Filter$BackupDetail", "o'brien's [share] 100%"));
+			Assert.Single(page.Rows);
+			page = page.PostBack("RadGrid1", "Filter$BackupDetail", ("RadGrid1$Filter$BackupDetail", "*"));
+			Assert.Empty(page.Rows);
+		}
+	}
+}
