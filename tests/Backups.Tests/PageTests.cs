@@ -101,5 +101,72 @@ namespace Backups.Tests {
 			page = page.PostBack("RadGrid1", "Filter$BackupDetail", ("RadGrid1$Filter$BackupDetail", "*"));
 			Assert.Empty(page.Rows);
 		}
+	
+		[Fact]
+		public void J5_GridLayoutActionsSaveThePageSizeForTheUser() {
+			site.Backups(Weekly(45));
+			Func<string> saved = () => site.Sql("SELECT PageSize FROM GridSettings WHERE UserID = 'j5' AND GridName = 'Backups' AND ScreenResolution = ''").Trim();
+			Page page = Page.Open(site.SignIn("j5")).PostBack("RadGrid1", "Page$2");
+
+			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "20"));
+			Assert.Contains("displayPopupMessage('Grid Settings Successfully Saved.');", page.Html);
+			Assert.Contains("<option value=\"Grid Layout Actions...\" selected=\"selected\"", page.Html);
+			Assert.Contains("Page 1 of 3, items 1 to 20 of 45", page.Pager);
+			Assert.Equal("20", saved());
+
+			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "0"));
+			Assert.Equal(45, page.Rows.Count);
+			Assert.Equal("", page.Pager);
+			Assert.Equal("0", saved());
+			Assert.Equal(45, Page.Open(site.SignIn("j5")).Rows.Count);
+
+			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "10"));
+			site.Sql("UPDATE GridSettings SET PageSize = 30 WHERE UserID = 'j5'");
+			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "Save"));
+			Assert.Contains("displayPopupMessage('Grid Settings Successfully Saved.');", page.Html);
+			Assert.Equal("10", saved());
+			Assert.Contains("Page 1 of 5, items 1 to 10 of 45", Page.Open(site.SignIn("j5")).Pager);
+		}
+
+		[Fact]
+		public void J6_J7_J8_J9_LinksRedirect() {
+			site.Sql("UPDATE SystemSettings SET BuildNo = 8000, ProposedBuildNo = 8000");
+			Page page = Page.Open(site.SignIn("j6"));
+			Assert.Equal("/admin/backups/Settings.aspx", page.PostBack("BackupSettingsButton").Response.Headers.Location.OriginalString);
+			Assert.Equal("/admin/backups/backupnow.aspx", page.PostBack("BackupNowButton").Response.Headers.Location.OriginalString);
+			Assert.Equal("/admin/backups/logging.aspx", page.PostBack("LoggingButton").Response.Headers.Location.OriginalString);
+			Assert.Equal("/upgrades/default.aspx?NavFrom=AdminArea", page.PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
+
+			// the build numbers are read when a session starts
+			site.Sql("UPDATE SystemSettings SET BuildNo = 8001");
+			Assert.Equal("/upgrades/default.aspx?NavFrom=AdminArea", page.PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
+			Assert.Equal("/upgrades/defaultha.aspx", Page.Open(site.SignIn("j6")).PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
+			site.Sql("UPDATE SystemSettings SET BuildNo = 8000");
+		}
+
+		[Fact]
+		public void J10_SendOutageNotificationOpensItsWindow() {
+			Page page = Page.Open(site.SignIn("j10"));
+			Assert.Contains("<a id=\"OutageButton\" class=\"stLink\" onclick=\"openOutageNotificationWindow();\"", page.Html);
+			Assert.Matches("function openOutageNotificationWindow\\(\\) \\{\\s*window.open\\('outagenotification.aspx', ", page.Html);
+		}
+	}
+
+	public class PassiveNodeTests {
+		[Fact]
+		public void J11_PassiveNodeDisablesBackupNowAndGridLayoutActions() {
+			using (Site site = new Site(passiveNode: true)) {
+				Page page = Page.Open(site.SignIn("j11"));
+				Assert.Matches("<select name=\"GridActionsComboBox\"[^>]* disabled=\"disabled\"", page.Html);
+				Assert.Contains("<a id=\"BackupNowButton\" class=\"aspNetDisabled stLink_Disabled\">Backup Now</a>", page.Html);
+				Assert.Contains("function openOutageNotificationWindow()", page.Html);
+				Assert.DoesNotContain("function GridActionsIndexChanging", page.Html);
+				Assert.Equal("/upgrades/defaultha.aspx", page.PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
+
+				// a disabled box takes no posted choice
+				Assert.DoesNotContain("displayPopupMessage", page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "20")).Html);
+				Assert.Equal("", site.Sql("SELECT PageSize FROM GridSettings WHERE UserID = 'j11'"));
+			}
+		}
 	}
 }
