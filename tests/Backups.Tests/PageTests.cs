@@ -100,6 +100,12 @@ namespace Backups.Tests {
 			Assert.Single(page.Rows);
 			page = page.PostBack("RadGrid1", "Filter$BackupDetail", ("RadGrid1$Filter$BackupDetail", "*"));
 			Assert.Empty(page.Rows);
+
+			// NoFilter clears the column's filter; a date column's Contains matches its text
+			page = page.PostBack("RadGrid1", "Filter$BackupDetail", ("RadGrid1$Filter$BackupDetail$Function", "NoFilter"));
+			Assert.Contains("items 1 to 15 of 41", page.Pager);
+			page = page.PostBack("RadGrid1", "Filter$BackupDate", ("RadGrid1$Filter$BackupDate", "9:00:00"));
+			Assert.Equal("Copied to O&#39;Brien&#39;s [share] 100%", page.Rows.Single()[1]);
 		}
 	
 		[Fact]
