@@ -12,6 +12,9 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
+// each site builds the page before it starts: one at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Backups.Tests {
 	// The site started as the README starts it (./start), in a folder and on a port of its own.
 	public sealed class Site : IDisposable {
