@@ -158,6 +158,11 @@ namespace Telerik.Web.UI {
 			return (GridKnownFunction?)ViewState["FilterFunction$" + column.UniqueName] ?? column.CurrentFilterFunction;
 		}
 
+		// the name of the column's filter box in the form; its function's select adds "$Function"
+		private string FilterFieldName(GridColumn column) {
+			return UniqueID + "$Filter$" + column.UniqueName;
+		}
+
 		private string FilterValue(GridColumn column) {
 			return (string)ViewState["FilterValue$" + column.UniqueName] ?? "";
 		}
@@ -241,7 +246,7 @@ namespace Telerik.Web.UI {
 				TableCell cell = new TableCell();
 				row.Cells.Add(cell);
 				if (column.AllowFiltering) {
-					string name = UniqueID + "$Filter$" + column.UniqueName;
+					string name = FilterFieldName(column), function = FilterFunction(column).ToString();
 					string postBack = HttpUtility.HtmlAttributeEncode(Page.ClientScript.GetPostBackEventReference(this, "Filter$" + column.UniqueName));
 					StringBuilder html = new StringBuilder("<input type=\"text\" name=\"" + name + "\" value=\"" + HttpUtility.HtmlAttributeEncode(FilterValue(column)) + "\"" + (column.FilterControlWidth.IsEmpty ? "" : " style=\"width:" + column.FilterControlWidth + ";\""));
 					if (column.AutoPostBackOnFilter) {
@@ -249,7 +254,7 @@ namespace Telerik.Web.UI {
 					}
 					html.Append(" /><select name=\"" + name + "$Function\" onchange=\"" + postBack + "\">");
 					foreach (RadMenuItem item in FilterMenu.Items) {
-						html.Append("<option" + (item.Text == FilterFunction(column).ToString() ? " selected=\"selected\"" : "") + ">" + item.Text + "</option>");
+						html.Append("<option" + (item.Text == function ? " selected=\"selected\"" : "") + ">" + item.Text + "</option>");
 					}
 					cell.Text = html.Append("</select>").ToString();
 				}
@@ -293,7 +298,7 @@ namespace Telerik.Web.UI {
 				CurrentPageIndex = int.Parse(command[1]) - 1;
 			} else if (command[0] == "Filter") {
 				GridColumn column = Columns.FindByUniqueName(command[1]);
-				string name = UniqueID + "$Filter$" + column.UniqueName;
+				string name = FilterFieldName(column);
 				GridKnownFunction function = (GridKnownFunction)Enum.Parse(typeof(GridKnownFunction), Page.Request.Form[name + "$Function"]);
 				ViewState["FilterFunction$" + column.UniqueName] = function;
 				ViewState["FilterValue$" + column.UniqueName] = function == GridKnownFunction.NoFilter ? "" : Page.Request.Form[name];
