@@ -377,6 +377,8 @@ public class admin_backups_default : System.Web.UI.Page, System.Web.SessionState
 
 	protected void RadGrid1_NeedDataSource(object source, Telerik.Web.UI.GridNeedDataSourceEventArgs e) {
 		try {
+			RadGrid1.DataSource = Passwordstate.Backup.QueryBackupStatus("");
+			
 			var backupDateColumn = ((global::Telerik.Web.UI.GridBoundColumn)(RadGrid1.Columns.FindByUniqueName("BackupDate")));
 			
 			if ((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Session["UserCultureInfo"].ToString(), "", false) != 0)) {
@@ -388,8 +390,6 @@ public class admin_backups_default : System.Web.UI.Page, System.Web.SessionState
 				backupDateColumn.DataFormatString = ((("{0:" + dateFormat.ShortDatePattern) 
 								+ (" " + (dateFormat.LongTimePattern + "}"))));
 			}
-			
-			RadGrid1.DataSource = Passwordstate.Backup.QueryBackupStatus("");
 		} catch (System.Exception ex) {
 			ProjectData.SetProjectError(ex);
 			System.Exception exception1 = ex;

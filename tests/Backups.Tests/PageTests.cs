@@ -62,14 +62,13 @@ namespace Backups.Tests {
 		}
 
 		[Fact]
-		public void J3_UnknownCultureLeavesTheGridEmptyAndLogsTheError() {
-			site.Backups(("2026-12-01 10:00:00", "Web backup done", true));
-			Page page = Page.Open(site.SignIn("j3bad", culture: "xx-Nowhere"));
+		public void J3_UnknownCultureStillListsTheBackupsAndLogsTheError() {
+			site.Backups(("2026-12-01 10:00:00", "Web backup done", true), ("2026-12-03 10:00:00", "Database backup done", true), ("2026-12-02 10:00:00", "Web backup failed", false));
+			Page page = Page.Open(site.SignIn("j3bad", culture: "zz-Nowhere"));
 
 			Assert.Equal(HttpStatusCode.OK, page.Response.StatusCode);
-			Assert.Empty(page.Rows);
-			Assert.Contains("No records to display.", page.Html);
-			Assert.Matches("^General Error\\|Error Code = .*xx-Nowhere.*, StackTrace = .*\\|Error$", site.Sql("SELECT DebugType, replace(Details, char(10), ' '), Level FROM DebugInfo WHERE UserID = 'j3bad'").Trim());
+			Assert.Equal(new[] { "Database backup done", "Web backup failed", "Web backup done" }, page.Rows.Select(row => row[1]));
+			Assert.Matches("^General Error\\|Error Code = .*zz-Nowhere.*, StackTrace = .*\\|Error$", site.Sql("SELECT DebugType, replace(Details, char(10), ' '), Level FROM DebugInfo WHERE UserID = 'j3bad'").Trim());
 		}
 
 		[Fact]
