@@ -9,7 +9,6 @@ using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 // each site builds the page before it starts: one at a time
@@ -33,12 +32,6 @@ namespace Backups.Tests {
 			}
 			Run("bash", Path.Combine(Root, "start"), "");
 			Sql(File.ReadAllText(Path.Combine(runDir, "site", "App_Data", "schema.sql")));
-			using (HttpClient probe = SignIn("probe", false)) {
-				for (int i = 0; probe.GetAsync(PagePath).Result.StatusCode == HttpStatusCode.BadGateway; i++) {
-					Assert.True(i < 120, "the site did not start");
-					Thread.Sleep(500);
-				}
-			}
 		}
 
 		public string Sql(string sql) {
