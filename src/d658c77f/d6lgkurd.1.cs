@@ -359,7 +359,7 @@ public class admin_backups_default : System.Web.UI.Page, System.Web.SessionState
 		if ((gridSettingsToSave == "0")) {
 			RadGrid1.AllowPaging = false;
 		} else if ((gridSettingsToSave == "Save")) {
-			gridSettingsToSave = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(RadGrid1.PageSize);
+			gridSettingsToSave = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(RadGrid1.AllowPaging ? RadGrid1.PageSize : 0);
 		} else {
 			RadGrid1.AllowPaging = true;
 			RadGrid1.PageSize = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(gridSettingsToSave);

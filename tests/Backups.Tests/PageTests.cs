@@ -39,9 +39,12 @@ namespace Backups.Tests {
 
 		[Fact]
 		public void J2_EveryoneElseIsKeptOut() {
-			HttpResponseMessage response = site.SignIn("j2", securityAdmin: false).GetAsync(Site.PagePath).Result;
+			HttpClient client = site.SignIn("j2", securityAdmin: false);
+			HttpResponseMessage response = client.GetAsync(Site.PagePath).Result;
 			Assert.Equal(HttpStatusCode.Found, response.StatusCode);
 			Assert.Equal("/error/nonsecurityadmin.aspx", response.Headers.Location.OriginalString);
+			// nor is the site's database served to anyone
+			Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("/App_Data/passwordstate.db").Result.StatusCode);
 
 			response = site.NewSession().GetAsync(Site.PagePath).Result;
 			Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
@@ -122,6 +125,9 @@ namespace Backups.Tests {
 			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "0"));
 			Assert.Equal(45, page.Rows.Count);
 			Assert.Equal("", page.Pager);
+			Assert.Equal("0", saved());
+			// saving the layout while all records show keeps all records
+			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "Save"));
 			Assert.Equal("0", saved());
 			Assert.Equal(45, Page.Open(site.SignIn("j5")).Rows.Count);
 
