@@ -372,7 +372,7 @@ public class admin_backups_default : System.Web.UI.Page, System.Web.SessionState
 		GridActionsComboBox.SelectedValue = "Grid Layout Actions...";
 
 		string script = "displayPopupMessage(\'Grid Settings Successfully Saved.\');";
-		global::System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "runJavaScript", script.ToString(), true); 
+		global::System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "runJavaScript", script, true); 
 	}
 
 	protected void RadGrid1_NeedDataSource(object source, Telerik.Web.UI.GridNeedDataSourceEventArgs e) {
@@ -391,12 +391,9 @@ public class admin_backups_default : System.Web.UI.Page, System.Web.SessionState
 								+ (" " + (dateFormat.LongTimePattern + "}"))));
 			}
 		} catch (System.Exception ex) {
-			ProjectData.SetProjectError(ex);
-			System.Exception exception1 = ex;
-			global::System.Web.HttpContext.Current.Session["ErrorCode"] = exception1.Message.ToString();
-			global::System.Web.HttpContext.Current.Session["stacktrace"] = exception1.StackTrace.ToString();
-			Passwordstate.Common.AddDebugInfoData("General Error", ("Error Code = " + (exception1.Message.ToString() + (", StackTrace = " + exception1.StackTrace.ToString()))), "Error");
-			ProjectData.ClearProjectError();
+			global::System.Web.HttpContext.Current.Session["ErrorCode"] = ex.Message;
+			global::System.Web.HttpContext.Current.Session["stacktrace"] = ex.StackTrace;
+			Passwordstate.Common.AddDebugInfoData("General Error", ("Error Code = " + (ex.Message + (", StackTrace = " + ex.StackTrace))), "Error");
 		}
 	}
 	
