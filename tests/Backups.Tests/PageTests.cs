@@ -19,10 +19,10 @@ namespace Backups.Tests {
 		}
 
 		[Fact]
-		public void J1_SecurityAdministratorOpensThePage() {
+		public void SecurityAdministratorOpensThePage() {
 			site.Backups(Weekly(3));
-			site.Sql("UPDATE SystemSettings SET CustomCSS = '.title { color: #123456; }'; INSERT INTO GridSettings VALUES ('j1', 'Backups', '', 2);");
-			Page page = Page.Open(site.SignIn("j1"));
+			site.Sql("UPDATE SystemSettings SET CustomCSS = '.title { color: #123456; }'; INSERT INTO GridSettings VALUES ('admin', 'Backups', '', 2);");
+			Page page = Page.Open(site.SignIn("admin"));
 
 			Assert.Equal(HttpStatusCode.OK, page.Response.StatusCode);
 			Assert.Contains("&nbsp;Backups and Upgrades</div>", page.Html);
@@ -38,8 +38,8 @@ namespace Backups.Tests {
 		}
 
 		[Fact]
-		public void J2_EveryoneElseIsKeptOut() {
-			HttpClient client = site.SignIn("j2", securityAdmin: false);
+		public void EveryoneElseIsKeptOut() {
+			HttpClient client = site.SignIn("outsider", securityAdmin: false);
 			HttpResponseMessage response = client.GetAsync(Site.PagePath).Result;
 			Assert.Equal(HttpStatusCode.Found, response.StatusCode);
 			Assert.Equal("/error/nonsecurityadmin.aspx", response.Headers.Location.OriginalString);
@@ -52,32 +52,32 @@ namespace Backups.Tests {
 		}
 
 		[Fact]
-		public void J3_BackupHistoryNewestFirstInTheUsersCulture() {
+		public void BackupHistoryNewestFirstInTheUsersCulture() {
 			site.Backups(("2026-12-01 10:00:00", "Web <b>backup</b> done", true), ("2026-12-02 23:30:05", "Database backup failed", false));
 
-			Page german = Page.Open(site.SignIn("j3de", culture: "de-DE"));
+			Page german = Page.Open(site.SignIn("german", culture: "de-DE"));
 			Assert.Equal(new[] { "02.12.2026 23:30:05", "Database backup failed", "/images/no.png" }, german.Rows[0]);
 			Assert.Equal(new[] { "01.12.2026 10:00:00", "Web &lt;b&gt;backup&lt;/b&gt; done", "/images/yes.png" }, german.Rows[1]);
 
 			// a user without a culture gets the system's
 			site.Sql("UPDATE SystemSettings SET CultureInfo = 'en-US'");
-			Assert.Equal("12/2/2026 11:30:05 PM", Page.Open(site.SignIn("j3none")).Rows[0][0]);
+			Assert.Equal("12/2/2026 11:30:05 PM", Page.Open(site.SignIn("noculture")).Rows[0][0]);
 		}
 
 		[Fact]
-		public void J3_UnknownCultureStillListsTheBackupsAndLogsTheError() {
+		public void UnknownCultureStillListsTheBackupsAndLogsTheError() {
 			site.Backups(("2026-12-01 10:00:00", "Web backup done", true), ("2026-12-03 10:00:00", "Database backup done", true), ("2026-12-02 10:00:00", "Web backup failed", false));
-			Page page = Page.Open(site.SignIn("j3bad", culture: "zz-Nowhere"));
+			Page page = Page.Open(site.SignIn("unknownculture", culture: "zz-Nowhere"));
 
 			Assert.Equal(HttpStatusCode.OK, page.Response.StatusCode);
 			Assert.Equal(new[] { "Database backup done", "Web backup failed", "Web backup done" }, page.Rows.Select(row => row[1]));
-			Assert.Matches("^General Error\\|Error Code = .*zz-Nowhere.*, StackTrace = .*\\|Error$", site.Sql("SELECT DebugType, replace(Details, char(10), ' '), Level FROM DebugInfo WHERE UserID = 'j3bad'").Trim());
+			Assert.Matches("^General Error\\|Error Code = .*zz-Nowhere.*, StackTrace = .*\\|Error$", site.Sql("SELECT DebugType, replace(Details, char(10), ' '), Level FROM DebugInfo WHERE UserID = 'unknownculture'").Trim());
 		}
 
 		[Fact]
-		public void J4_SortPageAndFilterTheGrid() {
+		public void SortPageAndFilterTheGrid() {
 			site.Backups(Weekly(40).Append(("2026-09-01 09:00:00", "Copied to O'Brien's [share] 100%", true)).ToArray());
-			Page page = Page.Open(site.SignIn("j4"));
+			Page page = Page.Open(site.SignIn("sorter"));
 			Assert.Equal(15, page.Rows.Count);
 			Assert.Contains("Page 1 of 3, items 1 to 15 of 41", page.Pager);
 
@@ -111,10 +111,10 @@ namespace Backups.Tests {
 		}
 	
 		[Fact]
-		public void J5_GridLayoutActionsSaveThePageSizeForTheUser() {
+		public void GridLayoutActionsSaveThePageSizeForTheUser() {
 			site.Backups(Weekly(45));
-			Func<string> saved = () => site.Sql("SELECT PageSize FROM GridSettings WHERE UserID = 'j5' AND GridName = 'Backups' AND ScreenResolution = ''").Trim();
-			Page page = Page.Open(site.SignIn("j5")).PostBack("RadGrid1", "Page$2");
+			Func<string> saved = () => site.Sql("SELECT PageSize FROM GridSettings WHERE UserID = 'layout' AND GridName = 'Backups' AND ScreenResolution = ''").Trim();
+			Page page = Page.Open(site.SignIn("layout")).PostBack("RadGrid1", "Page$2");
 
 			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "20"));
 			Assert.Contains("displayPopupMessage('Grid Settings Successfully Saved.');", page.Html);
@@ -129,20 +129,20 @@ namespace Backups.Tests {
 			// saving the layout while all records show keeps all records
 			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "Save"));
 			Assert.Equal("0", saved());
-			Assert.Equal(45, Page.Open(site.SignIn("j5")).Rows.Count);
+			Assert.Equal(45, Page.Open(site.SignIn("layout")).Rows.Count);
 
 			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "10"));
-			site.Sql("UPDATE GridSettings SET PageSize = 30 WHERE UserID = 'j5'");
+			site.Sql("UPDATE GridSettings SET PageSize = 30 WHERE UserID = 'layout'");
 			page = page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "Save"));
 			Assert.Contains("displayPopupMessage('Grid Settings Successfully Saved.');", page.Html);
 			Assert.Equal("10", saved());
-			Assert.Contains("Page 1 of 5, items 1 to 10 of 45", Page.Open(site.SignIn("j5")).Pager);
+			Assert.Contains("Page 1 of 5, items 1 to 10 of 45", Page.Open(site.SignIn("layout")).Pager);
 		}
 
 		[Fact]
-		public void J6_J7_J8_J9_LinksRedirect() {
+		public void LinksRedirect() {
 			site.Sql("UPDATE SystemSettings SET BuildNo = 8000, ProposedBuildNo = 8000");
-			Page page = Page.Open(site.SignIn("j6"));
+			Page page = Page.Open(site.SignIn("links"));
 			Assert.Equal("/admin/backups/Settings.aspx", page.PostBack("BackupSettingsButton").Response.Headers.Location.OriginalString);
 			Assert.Equal("/admin/backups/backupnow.aspx", page.PostBack("BackupNowButton").Response.Headers.Location.OriginalString);
 			Assert.Equal("/admin/backups/logging.aspx", page.PostBack("LoggingButton").Response.Headers.Location.OriginalString);
@@ -151,13 +151,13 @@ namespace Backups.Tests {
 			// the build numbers are read when a session starts
 			site.Sql("UPDATE SystemSettings SET BuildNo = 8001");
 			Assert.Equal("/upgrades/default.aspx?NavFrom=AdminArea", page.PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
-			Assert.Equal("/upgrades/defaultha.aspx", Page.Open(site.SignIn("j6")).PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
+			Assert.Equal("/upgrades/defaultha.aspx", Page.Open(site.SignIn("links")).PostBack("UpgradeNowButton").Response.Headers.Location.OriginalString);
 			site.Sql("UPDATE SystemSettings SET BuildNo = 8000");
 		}
 
 		[Fact]
-		public void J10_SendOutageNotificationOpensItsWindow() {
-			Page page = Page.Open(site.SignIn("j10"));
+		public void SendOutageNotificationOpensItsWindow() {
+			Page page = Page.Open(site.SignIn("outage"));
 			Assert.Contains("<a id=\"OutageButton\" class=\"stLink\" onclick=\"openOutageNotificationWindow();\"", page.Html);
 			Assert.Matches("function openOutageNotificationWindow\\(\\) \\{\\s*window.open\\('outagenotification.aspx', ", page.Html);
 		}
@@ -165,9 +165,9 @@ namespace Backups.Tests {
 
 	public class PassiveNodeTests {
 		[Fact]
-		public void J11_PassiveNodeDisablesBackupNowAndGridLayoutActions() {
+		public void PassiveNodeDisablesBackupNowAndGridLayoutActions() {
 			using (Site site = new Site(passiveNode: true)) {
-				Page page = Page.Open(site.SignIn("j11"));
+				Page page = Page.Open(site.SignIn("passive"));
 				Assert.Matches("<select name=\"GridActionsComboBox\"[^>]* disabled=\"disabled\"", page.Html);
 				Assert.Contains("<a id=\"BackupNowButton\" class=\"aspNetDisabled stLink_Disabled\">Backup Now</a>", page.Html);
 				Assert.Contains("function openOutageNotificationWindow()", page.Html);
@@ -176,7 +176,7 @@ namespace Backups.Tests {
 
 				// a disabled box takes no posted choice
 				Assert.DoesNotContain("displayPopupMessage", page.PostBack("GridActionsComboBox", "", ("GridActionsComboBox", "20")).Html);
-				Assert.Equal("", site.Sql("SELECT PageSize FROM GridSettings WHERE UserID = 'j11'"));
+				Assert.Equal("", site.Sql("SELECT PageSize FROM GridSettings WHERE UserID = 'passive'"));
 			}
 		}
 	}
